@@ -1,0 +1,25 @@
+using System.Data.SqlClient;
+using System.Windows;
+using IsmlToolsWPF.Dal;
+using Telerik.Windows.Controls;
+using Telerik.Windows.Controls.Data;
+using Telerik.Windows.Data;
+using GridView = Telerik.Windows.Controls.GridView;
+using System.Data.Entity;
+
+namespace IsmlToolsWPF
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            // Must run first so the named grid and pager exist before data is loaded into them.
+            InitializeComponent();
+
+            LoadDB();
+        }
+    }
+}
