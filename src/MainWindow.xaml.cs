@@ -2,9 +2,6 @@ using System.Data.SqlClient;
 using System.Windows;
 using IsmlToolsWPF.Dal;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Data;
-using Telerik.Windows.Data;
-using GridView = Telerik.Windows.Controls.GridView;
 using System.Data.Entity;
 
 namespace IsmlToolsWPF
@@ -20,6 +17,14 @@ namespace IsmlToolsWPF
             InitializeComponent();
 
             LoadDB();
+        }
+
+        private void LoadDB()
+        {
+            var db = new IsmlEntities();
+            db.Matches.Load();
+            MatchesRadDataPager.Source = db.Matches.Local;
+            MatchesRadGridView.ItemsSource = MatchesRadDataPager.PagedSource;
         }
     }
 }
